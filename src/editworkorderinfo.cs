@@ -1457,7 +1457,7 @@ namespace sworecshpexe_
 			}
 			catch(Exception ex)
 			{
-			FillMessageObject("editworkorderinfo : PreProcess1()","ILBO0011",ex.Message);
+			FillMessageObject("editworkorderinfo : PreProcess2()","ILBO0012",ex.Message);
 			throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1471,7 +1471,7 @@ namespace sworecshpexe_
 			}
 			catch(Exception ex)
 			{
-			FillMessageObject("editworkorderinfo : PreProcess1()","ILBO0011",ex.Message);
+			FillMessageObject("editworkorderinfo : PreProcess2()","ILBO0012",ex.Message);
 			throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1569,7 +1569,7 @@ namespace sworecshpexe_
 			}
 			catch(Exception ex)
 			{
-			FillMessageObject("editworkorderinfo : PreProcess1()","ILBO0011",ex.Message);
+			FillMessageObject("editworkorderinfo : PreProcess3()","ILBO0013",ex.Message);
 			throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1583,7 +1583,7 @@ namespace sworecshpexe_
 			}
 			catch(Exception ex)
 			{
-			FillMessageObject("editworkorderinfo : PreProcess1()","ILBO0011",ex.Message);
+			FillMessageObject("editworkorderinfo : PreProcess3()","ILBO0013",ex.Message);
 			throw new Exception(ex.Message,ex);
 			}
 		}

@@ -1258,10 +1258,6 @@ namespace sworecshpexe_
             }
         }
 
-        /// <summary>
-        /// This hook logs under the PreProcess1 label and the ILBO0011 number, not PreProcess2, so
-        /// searches by number will group it with PreProcess1.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1270,7 +1266,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                FillMessageObject("swoedttskdisinf : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swoedttskdisinf : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1283,7 +1279,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                FillMessageObject("swoedttskdisinf : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swoedttskdisinf : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1379,10 +1375,6 @@ namespace sworecshpexe_
             }
         }
 
-        /// <summary>
-        /// This hook also logs under the PreProcess1 label and ILBO0011, like the PreProcess2 one
-        /// above.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1391,7 +1383,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                FillMessageObject("swoedttskdisinf : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swoedttskdisinf : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1404,7 +1396,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                FillMessageObject("swoedttskdisinf : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swoedttskdisinf : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1438,9 +1438,7 @@ namespace sworecshpexe_
             }//ends
             catch (Exception ex)
             {//starts
-                // This PreProcess2 hook reports under the PreProcess1 label and number ILBO0011,
-                // so messages from it look like PreProcess1 failures.
-                FillMessageObject("swomodtskaddlinfo : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swomodtskaddlinfo : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }//ends
         }
@@ -1452,7 +1450,7 @@ namespace sworecshpexe_
             }//ends
             catch (Exception ex)
             {//starts
-                FillMessageObject("swomodtskaddlinfo : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swomodtskaddlinfo : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }//ends
         }
@@ -1539,8 +1537,7 @@ namespace sworecshpexe_
             }//ends
             catch (Exception ex)
             {//starts
-                // This PreProcess3 hook reports under the PreProcess1 label and number ILBO0011.
-                FillMessageObject("swomodtskaddlinfo : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swomodtskaddlinfo : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }//ends
         }
@@ -1552,7 +1549,7 @@ namespace sworecshpexe_
             }//ends
             catch (Exception ex)
             {//starts
-                FillMessageObject("swomodtskaddlinfo : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("swomodtskaddlinfo : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }//ends
         }

@@ -1311,10 +1311,6 @@ namespace sworecshpexe_
             }
         }
 
-        /// <summary>
-        /// The message label and the code logged here are "PreProcess1()" and ILBO0011. Anyone
-        /// searching the message list for failures of this hook should look under those values.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1323,7 +1319,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("sworecshpexemn : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("sworecshpexemn : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1336,7 +1332,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("sworecshpexemn : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("sworecshpexemn : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1419,9 +1415,6 @@ namespace sworecshpexe_
             }
         }
 
-        /// <summary>
-        /// Logs under "PreProcess1()" and ILBO0011 as well, not under PreProcess3's label and code.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1430,7 +1423,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("sworecshpexemn : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("sworecshpexemn : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1443,7 +1436,7 @@ namespace sworecshpexe_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("sworecshpexemn : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("sworecshpexemn : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
