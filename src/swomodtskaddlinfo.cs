@@ -26,13 +26,10 @@ namespace sworecshpexe_
         {//starts
             try
             {//starts
-                // The default for an interface type is null, so callers get no control from this
-                // extension.
-                IControl obj = default(IControl);
-
+                // Callers get no control from this extension.
                 //Default Implementation
 
-                return obj;
+                return null;
             }//ends
             catch (Exception ex)
             {//starts
@@ -55,11 +52,9 @@ namespace sworecshpexe_
             try
             {//starts
                 // A null result means this extension supplies no global variable.
-                IGlobalVariable obj = default(IGlobalVariable);
-
                 //Default Implementation
 
-                return obj;
+                return null;
             }//ends
             catch (Exception ex)
             {//starts

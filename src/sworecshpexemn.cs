@@ -22,7 +22,7 @@ namespace sworecshpexe_
     /// object&gt; overload also has a Hashtable twin with the same body, so keep any change to one
     /// in step with the other.
     /// </summary>
-    public class sworecshpexemn : IILBO, Ramco.VW.RT.Web.Core.IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
+    public class sworecshpexemn : IILBO, IContext, IIlboCallOut
     {
         public IControl GetControl(string sControlID)
         {
@@ -1849,20 +1849,18 @@ namespace sworecshpexe_
             // would never reach the framework.
             try
             {
-                ISessionManager currentSessionManager = null;
-                IMessage messageObj = null;
                 // Needs a live request with session state. Outside a request HttpContext.Current
                 // is null, and an absent "SessionManager" entry makes the next line fail; both
                 // cases end up in the silent catch.
-                currentSessionManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-                messageObj = currentSessionManager.GetMessageObject();
+                ISessionManager currentSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage messageObj = currentSessionManager.GetMessageObject();
                 // The method label becomes the message source, so searches in the message list go
                 // by these labels. The interface methods use the prefix "ep_ui_prf" and the hook
                 // methods use "sworecshpexemn". The last argument is passed as the fixed string
                 // "5" on every call.
                 messageObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
